@@ -84,7 +84,7 @@ public class MainScript : MonoBehaviour
 			{
 				if (text.Contains(t.ToLower()))
 				{
-					Answer(TextQuations.welcome);
+					Answer(TextQuations.welcomeAns);
 					welcome = true;
 					found = true;
 				}

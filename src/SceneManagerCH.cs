@@ -5,7 +5,7 @@ public class SceneManagerCH : MonoBehaviour
 {
     public static int idlevel1 = 1, maxLevel = 10;
     public static int idMenu;
-    public static int nextLevelScene;
+    public static int nextLevelScene = idlevel1;
 
     /// <summary>
     /// "thisLevel" reads as 0 when the key is absent, so a fresh install starts at level 1. A
