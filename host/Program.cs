@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// </summary>
 public class Program
 {
-	public static readonly string[] buttonNames = {"Start","More","Next","Quit","Return","Lang","Reset","Music"};
+	static readonly string[] buttonNames = {"Start","More","Next","Quit","Return","Lang","Reset","Music"};
 	public readonly Dictionary<string, MenuButton> buttons = new Dictionary<string, MenuButton>();
 	public readonly MainScript bot;
 
