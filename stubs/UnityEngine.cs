@@ -83,7 +83,7 @@ namespace UnityEngine
 		/// </summary>
 		public void SendMessage(string methodName)
 		{
-			foreach (Component component in components.ToList())
+			foreach (Component component in components)
 			{
 				MethodInfo method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
 				if (method != null)
