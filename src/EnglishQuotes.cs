@@ -19,10 +19,10 @@ public class EnglishQuotes : MonoBehaviour {
 	/// </summary>
 	public static string[] welcomeAns = {"Hello if you're not kidding","Healthy","Hi, how are you?","good afternoon","Hello. Happy to see","Give Bear","firework","Hi brother","What is urgent? Come on out with it","I listen","Hi","I hope this is something important ?!","Yeah ... all ears","Hello, what have you","If the question of money ... forget","Wow what people! Health","Aloha","Shalom","Bonjour","Hello! Which I was lost?","Buenos Dias"};
 	//Какое у тебя имя
-	public static string[] yournames = {"what is your name","what is your name","what is your name","How should I call you","your name","What is your name","your name","your name","As you like","you","and you"};
+	public static string[] yournames = {"what is your name","what is your name","what is your name","How should I call you","your name","What is your name","your name","your name","As you like","and you"};
 	/// <summary>
-	/// Replies for a question about the bot's name. "you" in yournames matches nearly any sentence
-	/// containing that word.
+	/// Replies for a question about the bot's name. yournames holds no bare "you", which would take
+	/// mood questions such as "how are you".
 	/// </summary>
 	public static string[] yournamesAns = {"Older brother","Bond, James Bond...","Some of the girls name is handsome","... Mikhail Lermontov ...","Terminator ... I need your clothes,","Call me brother","I'm your older brother","brother","I am a robot","I did the program","number one"};
 	//Анекдоты юмор
@@ -81,8 +81,8 @@ public static string[] unknowns = {"I can not know everything,","I Einstein ?!",
 public static string[] answers = {"and?","I see ... I do with it?","Understandable, and?","Well?","Nice to talk with an intelligent man","You are quite beautiful to express their thoughts","Yeah ... I understand. And?","Well said","No poet would not have said it better","Listen .. listen","In fact it is for someone important","In the words of Bruce Lee - softness can not be broken","Bruce Lee once said - Simplicity - the highest level of art","And you know how to say good"};
 
 /// <summary>
-/// Matching is by substring, so short entries such as "all", "Let" and "till" fire inside other
-/// words ("call", "still") and end the app.
+/// Matched as whole words, so short entries such as "all", "Let" and "till" do not fire inside
+/// other words ("call", "still").
 /// </summary>
 public static string[] farewells = {"Arividerchi","Orividerchi","Let","bye Bye","till tomorrow","bye","Goodbye","Dosvidaniya","bye","Dosvidos","No hwarang","till","bye Bye","pleasant dreams","Sorry, goodbye","goodbye","Come on","OK, bye","parting","happily","Happiness","Health Happiness","good night","till tomorrow","Until then","see you","Until the day after tomorrow","Dopotom","To posleposlezavtra","I was glad to see","Was glad","I was happy to talk","I went","I will go","all","Shuts down","see you","see you soon","see you soon","We will charge later","later","later","Take care of yourself"};
 public static string[] farewellsAns = {"bye then","Yeah come on","goodbye","till","till tomorrow","see you","see you soon","till tomorrow","see you later","Before the meeting, I hope to see you tomorrow","Until we meet again","Hold the tail gun","Take care of yourself","Sorry that you're leaving already","come back soon","be healthy","I do not know how to say goodbye","leaving go"};

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using UnityEngine.UI;
+using System.Text.RegularExpressions;
 /// <summary>
 /// Matches typed text against keyword groups in a fixed order and writes one random reply to aText.
 /// </summary>
@@ -148,7 +149,8 @@ public class MainScript : MonoBehaviour
 		case "farewells":
 			foreach (string v in TextQuations.farewells)   
 			{
-				if (text.Contains(v.ToLower()))
+				// Whole words only, so "till" does not fire inside "still".
+				if (Regex.IsMatch(text, @"\b" + Regex.Escape(v.ToLower()) + @"\b"))
 				{
 					Answer(TextQuations.farewellsAns);
 					found = true;

@@ -46,11 +46,14 @@ using GoogleMobileAds.Api;
 
     }
     /// <summary>
-    /// Throws if ShowBanner was never called, because bannerView is still null.
+    /// Does nothing if ShowBanner was never called, because bannerView is still null.
     /// </summary>
     public static void HideBanner()
     {
-        bannerView.Hide();
+        if (bannerView != null)
+        {
+            bannerView.Hide();
+        }
     }
     public static void RequestInterstitial()
     {

@@ -10,7 +10,7 @@ public class Reklama : MonoBehaviour
     public static int AdFrequency = 5;
     /// <summary>
     /// Starts at 1, so with AdFrequency 5 the first ad can show on the fifth question. The counter
-    /// never resets, so every question after that may show one.
+    /// starts over at 1 after each ad, so the next one shows AdFrequency questions later.
     /// </summary>
     public static int QuestionCount = 1;
 
@@ -51,6 +51,7 @@ public class Reklama : MonoBehaviour
         if (QuestionCount > AdFrequency && Advertisement.IsReady())
         {
             Advertisement.Show();
+            QuestionCount = 1;
         }
 
     }

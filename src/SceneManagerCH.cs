@@ -74,7 +74,7 @@ public class SceneManagerCH : MonoBehaviour
 
         
         RekalamaADMOB.HideBanner();
-        PlayerPrefs.SetInt("maxLevel", 1);
+        PlayerPrefs.SetInt("thisLevel", 1);
         LoadScene(idMenu);
     }
 

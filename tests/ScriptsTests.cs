@@ -36,11 +36,15 @@ public class ScriptsTests
 			Assert.Contains(scene.Ask("Hallo"), GermanQuotes.welcomeAns);
 		}
 		Assert.Contains(NewScene("Ru").Ask("как тебя зовут"), RussianPhrases.yournamesAns);
+		Assert.Contains(NewScene("Ru").Ask("как у тебя дела?"), RussianPhrases.aboutbrothersAns);
+		Assert.Contains(NewScene().Ask("how are you"), EnglishQuotes.aboutbrothersAns);
 	}
 
 	[Fact]
 	public void Farewell_wins_over_weather_and_quits_two_seconds_later()
 	{
+		Assert.Contains(NewScene().Ask("I still want to call"), EnglishQuotes.answers);
+		Assert.Contains(NewScene("Ru").Ask("покажи погоду"), RussianPhrases.weathersAns);
 		Program scene = NewScene();
 		int quits = 0;
 		Action onQuit = () => quits++;
@@ -141,8 +145,8 @@ public class ScriptsTests
 		SceneManagerCH.NextLevel();
 		Assert.Equal(SceneManagerCH.maxLevel, PlayerPrefs.GetInt("thisLevel"));
 		SceneManagerCH.NextLevel();
-		Assert.Equal(SceneManagerCH.maxLevel, PlayerPrefs.GetInt("thisLevel"));
-		Assert.Equal(1, PlayerPrefs.GetInt("maxLevel"));
+		Assert.Equal(1, PlayerPrefs.GetInt("thisLevel"));
+		Assert.Equal(SceneManagerCH.maxLevel, PlayerPrefs.GetInt("maxLevel"));
 		Assert.Equal(SceneManagerCH.idMenu, SceneManager.loadedScene);
 	}
 
@@ -166,14 +170,23 @@ public class ScriptsTests
 		Assert.Equal(shown + 1, Advertisement.shownCount);
 		scene.Ask("hi");
 		Assert.Equal(shown + 2, Advertisement.shownCount);
+		for (int i = 1; i < Reklama.AdFrequency; i++)
+		{
+			scene.Ask("hi");
+		}
+		Assert.Equal(shown + 2, Advertisement.shownCount);
 	}
 
 	[Fact]
 	public void Admob_interstitial_shows_and_banner_follows_levels()
 	{
 		RekalamaADMOB.interstitial = null;
+		RekalamaADMOB.bannerView = null;
 		RekalamaADMOB.bannerLoaded = false;
-		NewScene();
+		Program scene = NewScene();
+		scene.Click("Start");
+		scene.Click("Next");
+		Assert.Equal(1, PlayerPrefs.GetInt("thisLevel"));
 		RekalamaADMOB.InterstitialShow();
 		Assert.Equal(1, RekalamaADMOB.interstitial.shownCount);
 
