@@ -71,7 +71,7 @@ public class MenuButton : MonoBehaviour
 		switch(button)
 		{
 		case "Start":
-			SceneManagerCH.LoadScene(1);
+			SceneManagerCH.LoadScene(SceneManagerCH.idlevel1);
 			break;
 		case "More":
 			Application.OpenURL("https://play.google.com/store/apps/developer?id=Sample+Studio");
